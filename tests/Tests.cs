@@ -18,9 +18,9 @@ public class ScriptTests
 	[Fact]
 	public void OverriddenMainRunsThroughTemplates()
 	{
-		((J_EasyButtonTemplate)new Button()).Main();
-		((J_EasyJoystickTemplate)new Joystick()).Main();
-		((J_EasyTouchTemplate)new Touch()).Main();
+		new Button().Main();
+		new Joystick().Main();
+		new Touch().Main();
 		Assert.Equal(3, runs);
 	}
 }
